@@ -1,0 +1,30 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public static class Example
+{
+    // The engine's part: each argument is a hit (negative) or a heart, then a frame and the bar
+    public static void Main(string[] args)
+    {
+        var bar = new Slider();
+        MonoBehaviour.scene = new MonoBehaviour[] { bar, new HealthManager { maxPlayerHealth = 10 }, new GameManager() };
+        SceneManager.LoadScene(0);
+        MonoBehaviour.Frame();
+        foreach (var arg in args)
+        {
+            int amount = int.Parse(arg);
+            if (amount < 0)
+            {
+                HealthManager.HurtPlayer(-amount);
+            }
+            else
+            {
+                HealthManager.HeartToPlayer(amount);
+            }
+            MonoBehaviour.Frame();
+            Console.WriteLine(bar.value);
+        }
+    }
+}
