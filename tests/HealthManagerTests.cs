@@ -1,0 +1,34 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class HealthManagerTests
+{
+    static float Bar(params string[] args)
+    {
+        Example.Main(args);
+        return MonoBehaviour.FindObjectOfType<Slider>().value;
+    }
+
+    [Fact]
+    public void HeartsStopAtTheCap()
+    {
+        Assert.Equal(10, Bar("-4", "3", "5"));
+    }
+
+    [Fact]
+    public void DeathShowsZeroThenEachDeathRestartsAtFullHealth()
+    {
+        Assert.Equal(0, Bar("-12"));
+        Assert.Equal(10, Bar("-12", "0", "-10", "0"));
+    }
+
+    [Fact]
+    public void FullHealhtRefills()
+    {
+        Bar("-4");
+        MonoBehaviour.FindObjectOfType<HealthManager>().FullHealht();
+        MonoBehaviour.Frame();
+        Assert.Equal(10, MonoBehaviour.FindObjectOfType<Slider>().value);
+    }
+}
