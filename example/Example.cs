@@ -1,11 +1,9 @@
-using System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 public static class Example
 {
-    // The engine's part: each argument is a hit (negative) or a heart, then a frame and the bar
     public static void Main(string[] args)
     {
         var bar = new Slider();
@@ -24,7 +22,7 @@ public static class Example
                 HealthManager.HeartToPlayer(amount);
             }
             MonoBehaviour.Frame();
-            Console.WriteLine(bar.value);
+            System.Console.WriteLine(bar.value);
         }
     }
 }

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, which is not rebuilt: only the members this game calls.
+// A plain stand-in for the Unity engine: only the members this game calls.
 using System.Linq;
 using System.Reflection;
 
@@ -6,7 +6,6 @@ namespace UnityEngine
 {
     public class MonoBehaviour
     {
-        // The components of the scene's one game object, set by the example
         public static MonoBehaviour[] scene;
         internal static bool loaded;
 
@@ -20,22 +19,16 @@ namespace UnityEngine
             return scene.OfType<T>().FirstOrDefault();
         }
 
-        // The engine's loop: Start on the first frame after a load, then Update on every frame
         public static void Frame()
         {
-            if (loaded)
+            var names = loaded ? new[] { "Start", "Update" } : new[] { "Update" };
+            loaded = false;
+            foreach (var name in names)
             {
-                loaded = false;
-                Call("Start");
-            }
-            Call("Update");
-        }
-
-        static void Call(string name)
-        {
-            foreach (var component in scene)
-            {
-                component.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(component, null);
+                foreach (var component in scene)
+                {
+                    component.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(component, null);
+                }
             }
         }
     }
@@ -53,7 +46,6 @@ namespace UnityEngine.SceneManagement
 {
     public static class SceneManager
     {
-        // The scene keeps its objects; the next frame starts them again
         public static void LoadScene(int sceneBuildIndex)
         {
             MonoBehaviour.loaded = true;

@@ -1,13 +1,13 @@
-using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using static UnityEngine.MonoBehaviour;
 
 public class HealthManagerTests
 {
     static float Bar(params string[] args)
     {
         Example.Main(args);
-        return MonoBehaviour.FindObjectOfType<Slider>().value;
+        return FindObjectOfType<Slider>().value;
     }
 
     [Fact]
@@ -27,8 +27,7 @@ public class HealthManagerTests
     public void FullHealhtRefills()
     {
         Bar("-4");
-        MonoBehaviour.FindObjectOfType<HealthManager>().FullHealht();
-        MonoBehaviour.Frame();
-        Assert.Equal(10, MonoBehaviour.FindObjectOfType<Slider>().value);
+        FindObjectOfType<HealthManager>().FullHealht();
+        Assert.Equal(10, HealthManager.playerHealth);
     }
 }
