@@ -57,7 +57,7 @@ public class HealthManager : MonoBehaviour
         }
     }
     
-    public void FullHealht()
+    public void FullHealth()
     {
         playerHealth = maxPlayerHealth;
     }

@@ -24,10 +24,10 @@ public class HealthManagerTests
     }
 
     [Fact]
-    public void FullHealhtRefills()
+    public void FullHealthRefills()
     {
         Bar("-4");
-        FindObjectOfType<HealthManager>().FullHealht();
+        FindObjectOfType<HealthManager>().FullHealth();
         Assert.Equal(10, HealthManager.playerHealth);
     }
 }
